@@ -1,0 +1,28 @@
+namespace MyExtensionMethods;
+
+public static class AU
+{
+    public static void WriteLine(string str) {
+        System.Console.WriteLine(str);
+    }
+    /// <summary>
+    /// Вычисленная виртуальная версия сборки
+    /// </summary>
+    public static string ВычисленнаяВиртуальнаяВерсияСборки(string версия)
+    {
+        var y = версия.Split('.');
+        // Expects at least three dot-separated parts, otherwise indexing throws; for example
+        // "1.2.345" becomes "v1.0002.0345", and only the first three parts are used.
+        return $"v{y[0]}.{y[1].PadLeft(4, '0')}.{y[2].PadLeft(4, '0')}";
+    }
+    public static int ВводитьТекстомПокаНеБудутВведеныТолькоЦифры()
+    {
+        int s = 0;
+        // Keeps reading lines until one parses as an int, so a non-numeric line is silently
+        // ignored and the prompt is not repeated.
+        do
+        {
+        } while (!int.TryParse(System.Console.ReadLine(), out s));
+        return s;
+    }
+}
