@@ -34,6 +34,7 @@ public class ТестыСлушателяCom
         }
     }
 
+    readonly object замокПолученного = new();
     string полученоСканером = "";
     string имяПорта = "";
     bool нуженПерезапуск;
@@ -50,15 +51,15 @@ public class ТестыСлушателяCom
         ТоЧтоДелатьПриПолученииДанныхСканером = (отправитель, _) =>
         {
             var прочитано = ((SerialPort)отправитель).ReadExisting();
-            lock (логгер) полученоСканером += прочитано;
+            lock (замокПолученного) полученоСканером += прочитано;
         },
         ТоЧтоСкажетНуженЛиПерезапускComPort = () => Interlocked.Exchange(ref нуженПерезапуск, false),
         НужнаАвтопроверкаНеобходимостиПерезапуска = автопроверка
     };
 
-    static void Дождаться(Func<bool> условие, int секунд = 8)
+    static void Дождаться(Func<bool> условие)
     {
-        var до = DateTime.UtcNow.AddSeconds(секунд);
+        var до = DateTime.UtcNow.AddSeconds(8);
         while (!условие() && DateTime.UtcNow < до) Thread.Sleep(50);
         Assert.True(условие());
     }
@@ -69,7 +70,7 @@ public class ТестыСлушателяCom
         ведущая.Flush();
     }
 
-    bool Получено(string текст) { lock (логгер) return полученоСканером.Contains(текст); }
+    bool Получено(string текст) { lock (замокПолученного) return полученоСканером.Contains(текст); }
 
     [Fact]
     public void КодыСоСканераДоходятДоОбработчика_РучнаяОстановкаЗакрываетПорт()
