@@ -14,6 +14,7 @@ namespace ОперацииСоСканеромВРежимеCom
     {
         //-------ПОЛЯ
         public SerialPort? SerialPort;
+        private bool проверкаПерезапускаЗапущена;
         public ILogger<СлушательCom> Логгер { get; set; } = NullLogger<СлушательCom>.Instance;
         //-------СВОЙСТВА
         public required Func<НастройкиСлушателя> ТоЧтоВернетНастройкиСлушателя;
@@ -106,10 +107,11 @@ namespace ОперацииСоСканеромВРежимеCom
                 SerialPort.Open();
                 Логгер.LogInformation("ComPort {PortName} открыт", настройки.ComPortName);
                 //-------
-                if (НужнаАвтопроверкаНеобходимостиПерезапуска)
+                if (НужнаАвтопроверкаНеобходимостиПерезапуска && !проверкаПерезапускаЗапущена)
                 {
                     // This is not awaited, so the check loop runs in the background while this
-                    // method returns.
+                    // method returns. It is started once; later restarts are checked by the same loop.
+                    проверкаПерезапускаЗапущена = true;
                     _ = ЗапускБесконечнойПроверкиНеобходимостиПерезапускаComPort();
                 }
             }
