@@ -19,10 +19,10 @@ public static class AU
     {
         int s = 0;
         // Keeps reading lines until one parses as an int, so a non-numeric line is silently
-        // ignored and the prompt is not repeated.
+        // ignored and the prompt is not repeated. At the end of input it throws.
         do
         {
-        } while (!int.TryParse(System.Console.ReadLine(), out s));
+        } while (!int.TryParse(System.Console.ReadLine() ?? throw new EndOfStreamException(), out s));
         return s;
     }
 }
