@@ -10,10 +10,9 @@ public class Клиент
     [JsonPropertyName("clientName")]
     public string ИмяКлиента {get;set;} = null!; 
     /// <summary>
-    /// The null! initializer on a nullable Guid just leaves it null. This property has no
-    /// JsonPropertyName.
+    /// This property has no JsonPropertyName.
     /// </summary>
-    public Guid? ВыбраннаяГруппаId { get; set; } = null!;
+    public Guid? ВыбраннаяГруппаId { get; set; }
     [JsonPropertyName("selectedGroup")]
     public ГруппаКИ ВыбраннаяГруппа { get; set; } = null!;
     /// <summary>

@@ -16,7 +16,7 @@ public class СвязаннаяПодгруппа
     [JsonPropertyName("cisList")]
     public List<КИВПодгруппе> КодыКИ { get; set; }
     [JsonPropertyName("createdAt")]
-    public DateTime? ДатаСоздания { get; set; } = null!;
+    public DateTime? ДатаСоздания { get; set; }
 
 
 }

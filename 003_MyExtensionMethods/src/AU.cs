@@ -3,7 +3,7 @@ namespace MyExtensionMethods;
 public static class AU
 {
     public static void WriteLine(string str) {
-        System.Console.WriteLine(str);
+        Console.WriteLine(str);
     }
     /// <summary>
     /// Вычисленная виртуальная версия сборки
@@ -22,7 +22,7 @@ public static class AU
         // ignored and the prompt is not repeated. At the end of input it throws.
         do
         {
-        } while (!int.TryParse(System.Console.ReadLine() ?? throw new EndOfStreamException(), out s));
+        } while (!int.TryParse(Console.ReadLine() ?? throw new EndOfStreamException(), out s));
         return s;
     }
 }

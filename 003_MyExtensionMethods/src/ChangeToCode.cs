@@ -76,7 +76,7 @@ public class ЧтениеФайлов
     }
     static IEnumerable<string> Строки(string filePath)
     {
-        using var reader = new System.IO.StreamReader(filePath);
+        using var reader = new StreamReader(filePath);
         string? line;
         while ((line = reader.ReadLine()) != null)
             yield return line;

@@ -48,7 +48,7 @@ public static class SplitToLinesExt
             yield break;
         }
 
-        using (System.IO.StringReader reader = new System.IO.StringReader(input))
+        using (StringReader reader = new StringReader(input))
         {
             string line;
             while ((line = reader.ReadLine()) != null)
