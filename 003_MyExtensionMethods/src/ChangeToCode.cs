@@ -35,7 +35,7 @@ public class ЧтениеФайлов
             Console.WriteLine($"curent dir: {Directory.GetParent(Directory.GetCurrentDirectory())}");
             foreach (var item in Directory.GetFiles(Directory.GetCurrentDirectory()))
             {
-                Console.WriteLine($"file: " + item);
+                Console.WriteLine($"file: {item}");
             }
 
             return string.Empty;
@@ -60,8 +60,7 @@ public class ЧтениеФайлов
     /// </summary>
     public static bool ПолучитьБулево(string filePath)
     {
-        var текст = ПолучитьСтроку(filePath);
-        return ЭтоДа(текст);
+        return ЭтоДа(ПолучитьСтроку(filePath));
     }
 
     /// <summary>

@@ -11,7 +11,7 @@ public static class ReplaceControlToControlPics
     public static string ReplaceControlChars(this string чтоЗаменять)
     {
         // Диапазон C0: \x00–\x1F
-        string result = Regex.Replace(чтоЗаменять, @"[\x00-\x1F]", match =>
+        return Regex.Replace(чтоЗаменять, @"[\x00-\x1F]", match =>
          {
              // Each match is one C0 character, so adding 0x2400 keeps the result within
              // U+2400..U+241F; DEL (U+007F) is not matched.
@@ -19,6 +19,5 @@ public static class ReplaceControlToControlPics
              // Изображения управляющих символов C0 находятся в Unicode U+2400..U+241F
              return char.ConvertFromUtf32(codePoint + 0x2400);
          });
-        return result;
     }
 }

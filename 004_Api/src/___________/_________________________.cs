@@ -1,7 +1,7 @@
 namespace ОбщениеСApiЧЗ.СтруктураКИ;
 
 /// <summary>
-/// The shown code does not check that only one side is set. Callers must null-check cisInfo and the
+/// Nothing here checks that only one side is set. Callers must null-check cisInfo and the
 /// error fields separately.
 /// </summary>
 public class КорневойОбъектСКиИОшибкой
